@@ -15,15 +15,7 @@ public class UnityAdsExample : MonoBehaviour
 
     public void ShowRewardedAd()
     {
-        // Grants the reward directly, without showing an ad; HandleShowResult repeats these same
-        // steps only for a finished video.
-        PlayerInfo.GetReward.GetReward(1,
-            PlayerInfo.RechargeDayVauleList[PlayerInfo.BuyID].HeroReward.HeroID,
-            PlayerInfo.RechargeDayVauleList[PlayerInfo.BuyID].EquipReward.EquipID);
-        Debug.Log("发放奖励");
-        TipsButton.OpenError(18, 10, string.Empty);
-        // Saving last keeps the granted hero and equipment.
-        PlayerInfo.SaveGame.SaveButton();
+        Advertisement.Show("rewardedVideo", new ShowOptions { resultCallback = HandleShowResult });
     }
 
     void HandleShowResult(ShowResult result)
@@ -37,6 +29,7 @@ public class UnityAdsExample : MonoBehaviour
                     PlayerInfo.RechargeDayVauleList[PlayerInfo.BuyID].EquipReward.EquipID);
                 Debug.Log("发放奖励");
                 TipsButton.OpenError(18, 10, string.Empty);
+                // Saving last keeps the granted hero and equipment.
                 PlayerInfo.SaveGame.SaveButton();
                 //观看完成
                 break;
